@@ -1,0 +1,8 @@
+namespace Innovation.Model
+{
+	public class ReferenceArticleType
+	{
+		public int RATId { get; set; }
+		public string Name { get; set; }
+	}
+}
