@@ -29,7 +29,7 @@ namespace Innovation.SQLiteDal
 			return cmd;
 		}
 
-		public static int Execute(string sql, params object[] values)
+		static int Execute(string sql, params object[] values)
 		{
 			using (SqliteConnection conn = Open())
 			{
